@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// it cannot find in reflection-only call sites. Each name joins the namespace, the type and
     /// the operator's metadata name, as in UnityEngine_HingeJoint2D_op_Equality.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps equality between AnchoredJoint2D operands callable from graphs.

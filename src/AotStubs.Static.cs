@@ -1,7 +1,6 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
 	using System;
-	using Unity.VisualScripting.FullSerializer;
 
 	public partial class AotStubs
 	{

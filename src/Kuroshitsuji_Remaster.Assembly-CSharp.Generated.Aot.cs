@@ -1,11 +1,6 @@
 using System;
 using System.Reflection;
 using Unity.VisualScripting;
-using Unity.VisualScripting.Dependencies.NCalc;
-using Unity.VisualScripting.Dependencies.Sqlite;
-using Unity.VisualScripting.FullSerializer;
-using Unity.VisualScripting.FullSerializer.Internal;
-using Unity.VisualScripting.SimpleJSON;
 using UnityEngine;
 using UnityEngine.Scripting;
 
@@ -18,8 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the class and on each method stops managed code stripping from removing these members just
     /// because they have no callers.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps the truth test that a graph uses when it checks a LookAtConstraint reference.

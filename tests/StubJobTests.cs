@@ -16,6 +16,9 @@ namespace AotStubTests
 
         private static string Operator(string stub) => "op_" + stub[(stub.IndexOf("_op_") + 4)..].Split('_')[0];
 
+        /// <summary>The part of an operator stub's name before its operator: the type it is declared on.</summary>
+        private static string Owner(string stub) => stub[..stub.IndexOf("_op_")];
+
         private static string Arguments(GenericInstanceType invoker) =>
             string.Join(", ", invoker.GenericArguments.Select(argument => argument.FullName));
 
@@ -53,11 +56,11 @@ namespace AotStubTests
                 .ToDictionary(t => t.FullName.Replace('.', '_'));
             types["string"] = typeof(string);
             types["float"] = typeof(float);
-            var stubs = Build.Stubs.Where(s => s.Method.Name.Contains("_op_") && types.ContainsKey(s.Method.Name[..s.Method.Name.IndexOf("_op_")])).ToList();
+            var stubs = Build.Stubs.Where(s => s.Method.Name.Contains("_op_") && types.ContainsKey(Owner(s.Method.Name))).ToList();
             Assert.Equal(56, stubs.Count);
             Assert.Empty(stubs.Where(s =>
             {
-                var type = types[s.Method.Name[..s.Method.Name.IndexOf("_op_")]];
+                var type = types[Owner(s.Method.Name)];
                 var op = Operator(s.Method.Name);
                 var signatures = op == "op_UnaryNegation"
                     ? new[] { type.FullName + ", " + type.FullName }

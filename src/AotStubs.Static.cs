@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Vector3_op_UnaryNegation()
 		{
-			// Unlike most stubs, negation appears only through the invoker instantiation; the body
-			// never applies the operator directly.
 			UnityEngine.Vector3 input0 = default;
+			UnityEngine.Vector3 vl0 = default;
+			vl0 = (-input0);
 
 			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>  f3 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(default);
 			f3.Invoke(default, input0);
@@ -542,6 +542,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Vector2_op_UnaryNegation()
 		{
 			UnityEngine.Vector2 input0 = default;
+			UnityEngine.Vector2 vl0 = default;
+			vl0 = (-input0);
 
 			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(default);
 			f3.Invoke(default, input0);
@@ -672,6 +674,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Vector4_op_UnaryNegation()
 		{
 			UnityEngine.Vector4 input0 = default;
+			UnityEngine.Vector4 vl0 = default;
+			vl0 = (-input0);
 
 			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>  f3 = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(default);
 			f3.Invoke(default, input0);

@@ -49,7 +49,7 @@ namespace AotStubTests
         }
 
         [Fact]
-        public void ValueTypeStubsConstructTheInvokerOfAnOperatorOfTheirType()
+        public void ValueTypeStubsCallTheirOperatorAndConstructItsInvoker()
         {
             var types = new[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector4), typeof(UnityEngine.Color),
                 typeof(UnityEngine.Quaternion), typeof(UnityEngine.Matrix4x4), typeof(UnityEngine.Rect), typeof(UnityEngine.Bounds), typeof(UnityEngine.RaycastHit2D) }
@@ -62,10 +62,10 @@ namespace AotStubTests
             {
                 var type = types[Owner(s.Method.Name)];
                 var op = Operator(s.Method.Name);
-                var signatures = op == "op_UnaryNegation"
-                    ? new[] { type.FullName + ", " + type.FullName }
-                    : type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Where(m => m.Name == op).Select(Signature).ToArray();
-                return s.Invokers.Count != 1 || !signatures.Contains(Arguments(s.Invokers[0]));
+                var signatures = type.GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly).Where(m => m.Name == op).Select(Signature).ToArray();
+                // float's operators are IL instructions, not methods, so its stubs have nothing to call.
+                var callsIt = type == typeof(float) || s.Calls.Any(c => c.Name == op && c.DeclaringType.FullName == type.FullName);
+                return s.Invokers.Count != 1 || !signatures.Contains(Arguments(s.Invokers[0])) || !callsIt;
             }).Select(s => s.Method.Name));
         }
 

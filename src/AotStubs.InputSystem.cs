@@ -30,14 +30,14 @@ namespace Unity.VisualScripting.Generated.Aot
             // compiler emit code for StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object,
             // bool>. The constructor argument is only a default placeholder. What matters is that
             // the closed type appears in compiled code.
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
             // Calling the overload that takes the two operands keeps that overload compiled for
             // this instantiation. Stripping would otherwise be free to drop the instance methods
             // that nothing references.
-            __a.Invoke(default, arg0, arg1);
+            invoker.Invoke(default, arg0, arg1);
             // The single-argument Invoke is a separate overload. It is referenced as well, so both
             // entry points of the invoker survive in the build.
-            __a.Invoke(default);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -48,9 +48,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The inequality operator is a separate method from equality on UnityEngine.Object.
             // Preserving == does not keep != alive, which is why every type gets both stubs.
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -65,9 +65,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The truth-test invoker has one parameter and a bool result. This closed type is
             // distinct from the two-parameter comparison invoker, so each shape has to be named in
             // its own stub.
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -81,9 +81,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -92,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -102,9 +102,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -113,9 +113,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -124,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -134,9 +134,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -145,9 +145,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -156,9 +156,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -171,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -182,9 +182,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -193,9 +193,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -211,10 +211,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // return type last. Under ahead-of-time compilation a closed generic type exists only
             // if some compiled code names it. Code that builds the invoker at runtime from
             // reflection data cannot create new instantiations there.
-            var __a = new StaticFunctionInvoker<UnityEngine.InputSystem.InputActionReference, UnityEngine.InputSystem.InputAction>(
+            var invoker = new StaticFunctionInvoker<UnityEngine.InputSystem.InputActionReference, UnityEngine.InputSystem.InputAction>(
                 default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -228,9 +228,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -239,9 +239,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -250,9 +250,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -282,9 +282,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -324,9 +324,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -346,9 +346,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -388,9 +388,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -410,9 +410,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -442,9 +442,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -452,9 +452,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -474,9 +474,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -516,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -538,9 +538,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -559,9 +559,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -580,9 +580,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -591,9 +591,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -602,9 +602,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -612,9 +612,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -623,9 +623,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 == arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         [Preserve]
@@ -634,9 +634,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var val = arg0 != arg1;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0, arg1);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0, arg1);
+            invoker.Invoke(default);
         }
 
         /// <summary>
@@ -648,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var val = (System.Boolean)arg0;
-            var __a = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-            __a.Invoke(default, arg0);
-            __a.Invoke(default);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
+            invoker.Invoke(default, arg0);
+            invoker.Invoke(default);
         }
     }
 }

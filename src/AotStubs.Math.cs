@@ -19,19 +19,18 @@ namespace Unity.VisualScripting.Generated.Aot
 			// that base class and inherited by RenderTexture, so the method preserved here is
 			// Object's.
 			UnityEngine.Object input0 = null;
-			bool vl0 = default;
 			// This explicit cast reaches the implicit bool conversion; a null object converts to
 			// false.
-			vl0 = (bool)input0;
+			_ = (bool)input0;
 
 			// The type arguments list the operator's parameters in declaration order, then its
 			// return type. They must match the operator signature exactly; a graph that resolves
 			// any other instantiation at run time finds no code compiled for it here.
-			StaticFunctionInvoker<UnityEngine.Object, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
 			// Both Invoke forms are referenced so that each one is compiled for these type
 			// arguments. The default target fits a static operator, which has no instance.
-			f3.Invoke(default, input0);
-			f3.Invoke(default);
+			invoker.Invoke(default, input0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -39,14 +38,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object input0 = null;
 			UnityEngine.Object input1 = null;
-			bool vl0 = default;
 			// This is UnityEngine.Object's overloaded equality, which also treats a destroyed
 			// object as equal to null, so it is not plain reference comparison.
-			vl0 = (input0 == input1);
+			_ = input0 == input1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -54,12 +52,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object input0 = null;
 			UnityEngine.Object input1 = null;
-			bool vl0 = default;
-			vl0 = (input0 != input1);
+			_ = input0 != input1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		#endregion
@@ -70,12 +67,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This is the same Object bool conversion as in the RenderTexture region;
 			// CustomRenderTexture inherits it.
 			UnityEngine.Object input0 = null;
-			bool vl0 = default;
-			vl0 = (bool)input0;
+			_ = (bool)input0;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
-			f3.Invoke(default, input0);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, input0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -83,12 +79,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object input0 = null;
 			UnityEngine.Object input1 = null;
-			bool vl0 = default;
-			vl0 = (input0 == input1);
+			_ = input0 == input1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -96,12 +91,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object input0 = null;
 			UnityEngine.Object input1 = null;
-			bool vl0 = default;
-			vl0 = (input0 != input1);
+			_ = input0 != input1;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		#endregion
@@ -111,13 +105,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Color input0 = default;
 			UnityEngine.Color input1 = default;
-			UnityEngine.Color vl0 = default;
 			// Addition does not clamp: (0.8, 0, 0, 1) + (0.5, 0, 0, 1) = (1.3, 0, 0, 2).
-			vl0 = (input0 + input1);
+			_ = input0 + input1;
 
-			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>  f3 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -125,14 +118,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Color input0 = default;
 			UnityEngine.Color input1 = default;
-			UnityEngine.Color vl0 = default;
 			// Subtraction can likewise leave channels below zero: (0.2, 0, 0, 1) - (0.5, 0, 0, 1)
 			// = (-0.3, 0, 0, 0).
-			vl0 = (input0 - input1);
+			_ = input0 - input1;
 
-			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>  f3 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -140,14 +132,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Color input0 = default;
 			UnityEngine.Color input1 = default;
-			UnityEngine.Color vl0 = default;
 			// Color * Color multiplies channel by channel: (1, 0.5, 0, 1) * (0.5, 0.5, 0.5, 1) =
 			// (0.5, 0.25, 0, 1).
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>  f3 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, UnityEngine.Color>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -158,12 +149,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// stub.
 			UnityEngine.Color input0 = default;
 			float input1 = default;
-			UnityEngine.Color vl0 = default;
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color>  f3 = new StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -174,12 +164,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// keep.
 			float input0 = default;
 			UnityEngine.Color input1 = default;
-			UnityEngine.Color vl0 = default;
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<float, UnityEngine.Color, UnityEngine.Color>  f3 = new StaticFunctionInvoker<float, UnityEngine.Color, UnityEngine.Color>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<float, UnityEngine.Color, UnityEngine.Color> invoker = new StaticFunctionInvoker<float, UnityEngine.Color, UnityEngine.Color>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -187,14 +176,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Color input0 = default;
 			float input1 = default;
-			UnityEngine.Color vl0 = default;
 			// Float division never throws on a zero divisor. With these default inputs, each
 			// channel would be 0f / 0f, which is NaN.
-			vl0 = (input0 / input1);
+			_ = input0 / input1;
 
-			StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color>  f3 = new StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Color, float, UnityEngine.Color>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -202,12 +190,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Color input0 = default;
 			UnityEngine.Color input1 = default;
-			bool vl0 = default;
-			vl0 = (input0 == input1);
+			_ = input0 == input1;
 
-			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -215,39 +202,36 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Color input0 = default;
 			UnityEngine.Color input1 = default;
-			bool vl0 = default;
-			vl0 = (input0 != input1);
+			_ = input0 != input1;
 
-			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Color, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Color_op_Implicit()
 		{
 			UnityEngine.Color input0 = default;
-			UnityEngine.Vector4 vl0 = default;
 			// Color and Vector4 each convert to the other. The two op_Implicit methods differ only
 			// by return type, hence two stubs. Channels map in order, so (0.2, 0.4, 0.6, 1) keeps
 			// its four values.
-			vl0 = (UnityEngine.Vector4)input0;
+			_ = (UnityEngine.Vector4)input0;
 
-			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Vector4>  f3 = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Vector4>(default);
-			f3.Invoke(default, input0);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Vector4> invoker = new StaticFunctionInvoker<UnityEngine.Color, UnityEngine.Vector4>(default);
+			invoker.Invoke(default, input0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Color_op_Implicit_0()
 		{
 			UnityEngine.Vector4 input0 = default;
-			UnityEngine.Color vl0 = default;
-			vl0 = (UnityEngine.Color)input0;
+			_ = (UnityEngine.Color)input0;
 
-			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Color>  f3 = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Color>(default);
-			f3.Invoke(default, input0);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Color> invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Color>(default);
+			invoker.Invoke(default, input0);
+			invoker.Invoke(default);
 		}
 
 		#endregion
@@ -257,14 +241,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Matrix4x4 input0 = default;
 			UnityEngine.Matrix4x4 input1 = default;
-			UnityEngine.Matrix4x4 vl0 = default;
 			// Matrix multiplication is not commutative, so the left operand stays first in both
 			// the expression and the invoker's type arguments.
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, UnityEngine.Matrix4x4>  f3 = new StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, UnityEngine.Matrix4x4>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, UnityEngine.Matrix4x4> invoker = new StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, UnityEngine.Matrix4x4>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -272,14 +255,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Matrix4x4 input0 = default;
 			UnityEngine.Vector4 input1 = default;
-			UnityEngine.Vector4 vl0 = default;
 			// A matrix times a Vector4 uses all four rows, including w. For example, identity *
 			// (1, 2, 3, 1) = (1, 2, 3, 1).
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Vector4, UnityEngine.Vector4>  f3 = new StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Vector4, UnityEngine.Vector4>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Vector4, UnityEngine.Vector4> invoker = new StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Vector4, UnityEngine.Vector4>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -287,12 +269,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Matrix4x4 input0 = default;
 			UnityEngine.Matrix4x4 input1 = default;
-			bool vl0 = default;
-			vl0 = (input0 == input1);
+			_ = input0 == input1;
 
-			StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool> invoker = new StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -300,12 +281,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Matrix4x4 input0 = default;
 			UnityEngine.Matrix4x4 input1 = default;
-			bool vl0 = default;
-			vl0 = (input0 != input1);
+			_ = input0 != input1;
 
-			StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool> invoker = new StaticFunctionInvoker<UnityEngine.Matrix4x4, UnityEngine.Matrix4x4, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		#endregion
@@ -315,12 +295,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector3 input0 = default;
 			UnityEngine.Vector3 input1 = default;
-			UnityEngine.Vector3 vl0 = default;
-			vl0 = (input0 + input1);
+			_ = input0 + input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3>  f3 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -328,24 +307,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector3 input0 = default;
 			UnityEngine.Vector3 input1 = default;
-			UnityEngine.Vector3 vl0 = default;
-			vl0 = (input0 - input1);
+			_ = input0 - input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3>  f3 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, UnityEngine.Vector3>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Vector3_op_UnaryNegation()
 		{
 			UnityEngine.Vector3 input0 = default;
-			UnityEngine.Vector3 vl0 = default;
-			vl0 = (-input0);
+			_ = -input0;
 
-			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>  f3 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(default);
-			f3.Invoke(default, input0);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(default);
+			invoker.Invoke(default, input0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -353,13 +330,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector3 input0 = default;
 			float input1 = default;
-			UnityEngine.Vector3 vl0 = default;
 			// Vector3 has only scalar multiplication here: (1, 2, 3) * 2f = (2, 4, 6).
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector3, float, UnityEngine.Vector3>  f3 = new StaticFunctionInvoker<UnityEngine.Vector3, float, UnityEngine.Vector3>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector3, float, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<UnityEngine.Vector3, float, UnityEngine.Vector3>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -367,14 +343,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			float input0 = default;
 			UnityEngine.Vector3 input1 = default;
-			UnityEngine.Vector3 vl0 = default;
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<float, UnityEngine.Vector3, UnityEngine.Vector3>  f3 = new StaticFunctionInvoker<float, UnityEngine.Vector3, UnityEngine.Vector3>(default);
-			f3.Invoke(default, input0, input1);
+			StaticFunctionInvoker<float, UnityEngine.Vector3, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<float, UnityEngine.Vector3, UnityEngine.Vector3>(default);
+			invoker.Invoke(default, input0, input1);
 			// This scalar-first order is a distinct operator method from the _0-less form above,
 			// so it needs its own stub.
-			f3.Invoke(default);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -382,14 +357,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector3 input0 = default;
 			float input1 = default;
-			UnityEngine.Vector3 vl0 = default;
 			// As with Color, a zero divisor yields NaN or infinity in each component rather than
 			// an exception.
-			vl0 = (input0 / input1);
+			_ = input0 / input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector3, float, UnityEngine.Vector3>  f3 = new StaticFunctionInvoker<UnityEngine.Vector3, float, UnityEngine.Vector3>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector3, float, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<UnityEngine.Vector3, float, UnityEngine.Vector3>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -397,15 +371,14 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector3 input0 = default;
 			UnityEngine.Vector3 input1 = default;
-			bool vl0 = default;
 			// Unity's Vector3 equality is tolerance-based, so vectors a tiny distance apart
 			// compare equal. The stub keeps the operator the graph resolves, not an exact
 			// comparison.
-			vl0 = (input0 == input1);
+			_ = input0 == input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, bool> invoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -413,12 +386,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector3 input0 = default;
 			UnityEngine.Vector3 input1 = default;
-			bool vl0 = default;
-			vl0 = (input0 != input1);
+			_ = input0 != input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, bool> invoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		#endregion
@@ -428,13 +400,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Quaternion input0 = default;
 			UnityEngine.Quaternion input1 = default;
-			UnityEngine.Quaternion vl0 = default;
 			// Quaternion products depend on order; a * b is in general not b * a.
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion>  f3 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion> invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, UnityEngine.Quaternion>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -442,14 +413,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Quaternion input0 = default;
 			UnityEngine.Vector3 input1 = default;
-			UnityEngine.Vector3 vl0 = default;
 			// The rotation takes the quaternion as the left operand and the vector as the right,
 			// matching the type argument order below.
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3>  f3 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Vector3, UnityEngine.Vector3>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -457,14 +427,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Quaternion input0 = default;
 			UnityEngine.Quaternion input1 = default;
-			bool vl0 = default;
 			// Quaternion equality tests whether the dot product is close to 1, not whether
 			// components match exactly.
-			vl0 = (input0 == input1);
+			_ = input0 == input1;
 
-			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool> invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -472,12 +441,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Quaternion input0 = default;
 			UnityEngine.Quaternion input1 = default;
-			bool vl0 = default;
-			vl0 = (input0 != input1);
+			_ = input0 != input1;
 
-			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool> invoker = new StaticFunctionInvoker<UnityEngine.Quaternion, UnityEngine.Quaternion, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		#endregion
@@ -487,12 +455,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector2 input0 = default;
 			UnityEngine.Vector2 input1 = default;
-			UnityEngine.Vector2 vl0 = default;
-			vl0 = (input0 + input1);
+			_ = input0 + input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -500,12 +467,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector2 input0 = default;
 			UnityEngine.Vector2 input1 = default;
-			UnityEngine.Vector2 vl0 = default;
-			vl0 = (input0 - input1);
+			_ = input0 - input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -513,14 +479,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector2 input0 = default;
 			UnityEngine.Vector2 input1 = default;
-			UnityEngine.Vector2 vl0 = default;
 			// Vector2, unlike Vector3, also has Vector2 * Vector2 and Vector2 / Vector2, both
 			// component-wise: (2, 3) * (4, 5) = (8, 15).
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -528,26 +493,24 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector2 input0 = default;
 			UnityEngine.Vector2 input1 = default;
-			UnityEngine.Vector2 vl0 = default;
 			// Component-wise division: (8, 15) / (4, 5) = (2, 3). A zero component in the divisor
 			// gives infinity or NaN in that slot, not an exception.
-			vl0 = (input0 / input1);
+			_ = input0 / input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, UnityEngine.Vector2>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Vector2_op_UnaryNegation()
 		{
 			UnityEngine.Vector2 input0 = default;
-			UnityEngine.Vector2 vl0 = default;
-			vl0 = (-input0);
+			_ = -input0;
 
-			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(default);
-			f3.Invoke(default, input0);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(default);
+			invoker.Invoke(default, input0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -555,12 +518,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector2 input0 = default;
 			float input1 = default;
-			UnityEngine.Vector2 vl0 = default;
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector2, float, UnityEngine.Vector2>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, float, UnityEngine.Vector2>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector2, float, UnityEngine.Vector2> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, float, UnityEngine.Vector2>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -568,12 +530,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			float input0 = default;
 			UnityEngine.Vector2 input1 = default;
-			UnityEngine.Vector2 vl0 = default;
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<float, UnityEngine.Vector2, UnityEngine.Vector2>  f3 = new StaticFunctionInvoker<float, UnityEngine.Vector2, UnityEngine.Vector2>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<float, UnityEngine.Vector2, UnityEngine.Vector2> invoker = new StaticFunctionInvoker<float, UnityEngine.Vector2, UnityEngine.Vector2>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -581,13 +542,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector2 input0 = default;
 			float input1 = default;
-			UnityEngine.Vector2 vl0 = default;
 			// Scalar division: (4, 6) / 2f = (2, 3).
-			vl0 = (input0 / input1);
+			_ = input0 / input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector2, float, UnityEngine.Vector2>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, float, UnityEngine.Vector2>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector2, float, UnityEngine.Vector2> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, float, UnityEngine.Vector2>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -595,12 +555,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector2 input0 = default;
 			UnityEngine.Vector2 input1 = default;
-			bool vl0 = default;
-			vl0 = (input0 == input1);
+			_ = input0 == input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, bool> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -608,38 +567,35 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector2 input0 = default;
 			UnityEngine.Vector2 input1 = default;
-			bool vl0 = default;
-			vl0 = (input0 != input1);
+			_ = input0 != input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, bool>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, bool>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, bool> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2, bool>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Vector2_op_Implicit()
 		{
 			UnityEngine.Vector3 input0 = default;
-			UnityEngine.Vector2 vl0 = default;
 			// Converting Vector3 to Vector2 drops z, so (1, 2, 3) becomes (1, 2).
-			vl0 = (UnityEngine.Vector2)input0;
+			_ = (UnityEngine.Vector2)input0;
 
-			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector2>  f3 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector2>(default);
-			f3.Invoke(default, input0);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector2> invoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector2>(default);
+			invoker.Invoke(default, input0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Vector2_op_Implicit_0()
 		{
 			UnityEngine.Vector2 input0 = default;
-			UnityEngine.Vector3 vl0 = default;
 			// Converting Vector2 to Vector3 sets z to 0, so (1, 2) becomes (1, 2, 0).
-			vl0 = (UnityEngine.Vector3)input0;
+			_ = (UnityEngine.Vector3)input0;
 
-			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector3>  f3 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector3>(default);
-			f3.Invoke(default, input0);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector3>(default);
+			invoker.Invoke(default, input0);
+			invoker.Invoke(default);
 		}
 
 		#endregion
@@ -649,12 +605,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector4 input0 = default;
 			UnityEngine.Vector4 input1 = default;
-			UnityEngine.Vector4 vl0 = default;
-			vl0 = (input0 + input1);
+			_ = input0 + input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4>  f3 = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4> invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -662,24 +617,22 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector4 input0 = default;
 			UnityEngine.Vector4 input1 = default;
-			UnityEngine.Vector4 vl0 = default;
-			vl0 = (input0 - input1);
+			_ = input0 - input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4>  f3 = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4> invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4, UnityEngine.Vector4>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_Vector4_op_UnaryNegation()
 		{
 			UnityEngine.Vector4 input0 = default;
-			UnityEngine.Vector4 vl0 = default;
-			vl0 = (-input0);
+			_ = -input0;
 
-			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>  f3 = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(default);
-			f3.Invoke(default, input0);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4> invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(default);
+			invoker.Invoke(default, input0);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -687,14 +640,13 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Vector4 input0 = default;
 			float input1 = default;
-			UnityEngine.Vector4 vl0 = default;
 			// Scalar scaling touches all four components, w included: (1, 2, 3, 1) * 2f = (2, 4,
 			// 6, 2).
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<UnityEngine.Vector4, float, UnityEngine.Vector4>  f3 = new StaticFunctionInvoker<UnityEngine.Vector4, float, UnityEngine.Vector4>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<UnityEngine.Vector4, float, UnityEngine.Vector4> invoker = new StaticFunctionInvoker<UnityEngine.Vector4, float, UnityEngine.Vector4>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		[UnityEngine.Scripting.PreserveAttribute]
@@ -702,12 +654,11 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			float input0 = default;
 			UnityEngine.Vector4 input1 = default;
-			UnityEngine.Vector4 vl0 = default;
-			vl0 = (input0 * input1);
+			_ = input0 * input1;
 
-			StaticFunctionInvoker<float, UnityEngine.Vector4, UnityEngine.Vector4>  f3 = new StaticFunctionInvoker<float, UnityEngine.Vector4, UnityEngine.Vector4>(default);
-			f3.Invoke(default, input0, input1);
-			f3.Invoke(default);
+			StaticFunctionInvoker<float, UnityEngine.Vector4, UnityEngine.Vector4> invoker = new StaticFunctionInvoker<float, UnityEngine.Vector4, UnityEngine.Vector4>(default);
+			invoker.Invoke(default, input0, input1);
+			invoker.Invoke(default);
 		}
 
 		#endregion
